@@ -17,8 +17,10 @@ public class Indicator : MonoBehaviour {
         currentPos = spaceShip.transform.position;
 
         // Squared distances rank the same as true distances; ties keep the later asteroid, and
-        // with no asteroids Aggregate throws.
-        closestGameObject = GameObject.FindGameObjectsWithTag("Asteroid")
+        // with no asteroids the indicator keeps its rotation.
+        var asteroids = GameObject.FindGameObjectsWithTag("Asteroid");
+        if (asteroids.Length == 0) return;
+        closestGameObject = asteroids
             .Select(go => new {go, position = go.transform.position})
             .Aggregate((current, next) => (current.position - currentPos).sqrMagnitude
                 < (next.position - currentPos).sqrMagnitude
